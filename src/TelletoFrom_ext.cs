@@ -38,11 +38,27 @@ namespace WindowsFormsApplication8
                 {
                     return;
                 }
-                RegistryKey myRegistryKey = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command\");
-                string myRegistryValue = myRegistryKey.GetValue("").ToString();
-                // The last five characters of the registered command are cut off, leaving only the
-                // browser part before the URL is appended in quotes.
-                Process.Start(myRegistryValue.Substring(0, myRegistryValue.Length - 5), "\"" + targetUri.AbsoluteUri + "\"");
+                using (RegistryKey myRegistryKey = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command\"))
+                {
+                    // Without a registered browser command the pop-up opens as usual.
+                    string myRegistryValue = myRegistryKey?.GetValue("") as string;
+                    if (myRegistryValue == null)
+                    {
+                        e.Cancel = false;
+                        return;
+                    }
+                    // The registered command is split into the browser's path, quoted or not, and its
+                    // arguments, whose %1 takes the URL; without a %1 the URL is appended in quotes.
+                    myRegistryValue = myRegistryValue.Trim();
+                    int pathEnd = myRegistryValue.StartsWith("\"") ? myRegistryValue.IndexOf('"', 1) + 1 : myRegistryValue.IndexOf(' ');
+                    if (pathEnd <= 0)
+                    {
+                        pathEnd = myRegistryValue.Length;
+                    }
+                    string arguments = myRegistryValue.Substring(pathEnd).Trim();
+                    arguments = arguments.Contains("%1") ? arguments.Replace("%1", targetUri.AbsoluteUri) : (arguments + " \"" + targetUri.AbsoluteUri + "\"").Trim();
+                    Process.Start(myRegistryValue.Substring(0, pathEnd).Trim('"'), arguments);
+                }
             }
         }
     }
