@@ -26,8 +26,8 @@ namespace WindowsFormsApplication8
         {
             // Domain is that of the page currently shown, not of the pop-up target; every other
             // domain lets the new window open as usual.
-            string str = TelletoWebBrowser.Document.Domain.ToString();
-            if (str.Equals("shang.qq.com") | str.Equals("wpa.qq.com"))
+            string domain = TelletoWebBrowser.Document.Domain;
+            if (domain.Equals("shang.qq.com") | domain.Equals("wpa.qq.com"))
             {       //新窗体为QQ时打开QQ，其他的新窗体内容仍然浏览
                 e.Cancel = true;
                 Uri targetUri;
